@@ -1,0 +1,35 @@
+using System;
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoContrato.OcupacoesContrato.Mensagens
+{
+    /// <summary>
+    /// Reports a duration change. It carries the key, the start coordinates and Duracao, not only
+    /// the new duration, so consumers get the full record in one message.
+    /// </summary>
+    public class DuracaoOcupacaoContratoAlterada : EventMessage
+    {
+        public DuracaoOcupacaoContratoAlterada(DateTime identidade, DateTime dataInicioSessao, int dispositivo, int receita, int tipoEventoOcupacao, int eventoOcupacao, double latitudeInicial, double longitudeInicial, float duracao)
+        {
+            Identidade = identidade;
+            DataInicioSessao = dataInicioSessao;
+            Dispositivo = dispositivo;
+            Receita = receita;
+            TipoEventoOcupacao = tipoEventoOcupacao;
+            EventoOcupacao = eventoOcupacao;
+            LatitudeInicial = latitudeInicial;
+            LongitudeInicial = longitudeInicial;
+            Duracao = duracao;
+        }
+
+        public DateTime Identidade { get; }
+        public DateTime DataInicioSessao { get; }
+        public int Dispositivo { get; }
+        public int Receita { get; }
+        public int TipoEventoOcupacao { get; }
+        public int EventoOcupacao { get; }
+        public double LatitudeInicial { get; }
+        public double LongitudeInicial { get; }
+        public float Duracao { get; }
+    }
+}

@@ -1,0 +1,30 @@
+namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoContrato.SessoesContrato.Dados
+{
+    /// <summary>
+    /// Representa os dados da frente de trabalho da sessão de contrato
+    /// </summary>
+    public sealed class FrenteTrabalhoSessaoContrato
+    {
+        /// <summary>
+        /// Construtor da classe com parâmetros.
+        /// </summary>
+        /// <param name="identidade">Identidade da frente de trabalho da sessão de contrato</param>
+        /// <param name="nome">Nome da frente de trabalho da sessão de contrato</param>
+        public FrenteTrabalhoSessaoContrato(int identidade, string nome)
+        {
+            // Neither value is checked, so any identity and a null name are accepted unchanged.
+            Identidade = identidade;
+            Nome = nome;
+        }
+
+        /// <summary>
+        /// Obtém a identidade da frente de trabalho da sessão de contrato.
+        /// </summary>
+        public int Identidade { get; }
+
+        /// <summary>
+        /// Obtém o nome da frente de trabalho da sessão de contrato.
+        /// </summary>
+        public string Nome { get; }
+    }
+}

@@ -1,0 +1,30 @@
+namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoContrato.SessoesContrato.Dados
+{
+    /// <summary>
+    /// Representa os dados do implementoda sessão de contrato
+    /// </summary>
+    public sealed class ImplementoSessaoContrato
+    {
+        /// <summary>
+        /// Construtor da classe com parâmetros.
+        /// </summary>
+        /// <param name="identidade">Identidade do implemento da sessão de contrato</param>
+        /// <param name="nome">Nome do implemento da sessão de contrato</param>
+        public ImplementoSessaoContrato(int identidade, string nome)
+        {
+            // Neither value is checked, so any identity and a null name are accepted unchanged.
+            Identidade = identidade;
+            Nome = nome;
+        }
+
+        /// <summary>
+        /// Obtém a identidade do implemento da sessão de contrato.
+        /// </summary>
+        public int Identidade { get; }
+
+        /// <summary>
+        /// Obtém o nome do implemento da sessão de contrato.
+        /// </summary>
+        public string Nome { get; }
+    }
+}

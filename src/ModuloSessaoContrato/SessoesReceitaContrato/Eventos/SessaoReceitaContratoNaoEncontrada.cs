@@ -1,0 +1,23 @@
+using System;
+using Solribex.Domain.Application;
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoContrato.SessoesReceitaContrato.Eventos
+{
+    /// <summary>
+    /// Event raised when no prescription session matches the given date, device and prescription.
+    /// </summary>
+    public class SessaoReceitaContratoNaoEncontrada : EventMessage
+    {
+        public SessaoReceitaContratoNaoEncontrada(DateTime dataInicio, int dispositivo, int receita)
+        {
+            DataInicio = dataInicio;
+            Dispositivo = dispositivo;
+            Receita = receita;
+        }
+
+        public DateTime DataInicio { get; }
+        public int Dispositivo { get; }
+        public int Receita { get; }
+    }
+}

@@ -1,0 +1,32 @@
+using Solribex.Domain.Application.Messaging;
+using System;
+
+namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoDispositivo.AlarmesDispositivo.Mensagens
+{
+    /// <summary>
+    /// Published after removal. It carries the full alarm state as it was before removal.
+    /// </summary>
+    public class AlarmeDispositivoDescadastrado : EventMessage, Message
+    {
+        public AlarmeDispositivoDescadastrado(DateTime identidade, DateTime dataInicioSessao, Int32 dispositivo, Int32 tipoEventoAlarme, Int32 eventoAlarme, Double latitude, Double longitude, Double valor)
+        {
+            Identidade = identidade;
+            DataInicioSessao = dataInicioSessao;
+            Dispositivo = dispositivo;
+            TipoEventoAlarme = tipoEventoAlarme;
+            EventoAlarme = eventoAlarme;
+            Latitude = latitude;
+            Longitude = longitude;
+            Valor = valor;
+        }
+
+        public DateTime Identidade { get; }
+        public DateTime DataInicioSessao { get; }
+        public Int32 Dispositivo { get; }
+        public Int32 TipoEventoAlarme { get; }
+        public Int32 EventoAlarme { get; }
+        public Double Latitude { get; }
+        public Double Longitude { get; }
+        public Double Valor { get; }
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+
+namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoMissao.SensoresMissao.Mensagens
+{
+    /// <summary>
+    /// Event published after a mission sensor reading is removed. It carries position and value
+    /// even though the removal command carries only the key.
+    /// </summary>
+    public class SensorMissaoDescadastrado
+        : Domain.Application.Messaging.EventMessage
+    {
+        /// <summary>
+        /// Argument order matches SensorMissaoCadastrado, so consumers can treat both events the
+        /// same way.
+        /// </summary>
+        public SensorMissaoDescadastrado(DateTime identidade, DateTime dataInicioSessao, int dispositivo, int tipoEventoSensor, int eventoSensor, double latitude, double longitude, double valor)
+        {
+            Identidade = identidade;
+            DataInicioSessao = dataInicioSessao;
+            Dispositivo = dispositivo;
+            TipoEventoSensor = tipoEventoSensor;
+            EventoSensor = eventoSensor;
+            Latitude = latitude;
+            Longitude = longitude;
+            Valor = valor;
+        }
+
+        public DateTime Identidade { get; }
+
+        public DateTime DataInicioSessao { get; }
+
+        public int Dispositivo { get; }
+
+        public int TipoEventoSensor { get; }
+
+        public int EventoSensor { get; }
+
+        public double Latitude { get; }
+
+        public double Longitude { get; }
+
+        public double Valor { get; }
+    }
+}

@@ -1,0 +1,70 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoMissao.SessoesMissao.Eventos
+{
+    /// <summary>
+    /// Raised when a session is closed; unlike the removal events, the end time here is always set.
+    /// </summary>
+    public class SessaoMissaoFechada : EventMessage
+    {
+        public SessaoMissaoFechada(
+            System.DateTime dataInicio,
+            int dispositivo,
+            int veiculo,
+            int operador,
+            int planejamento,
+            int microPlanejamento,
+            int ordemServico,
+            int tipoAtividade,
+            int atividade,
+            int operacao,
+            int fazenda,
+            int bloco,
+            int talhao,
+            System.DateTime dataFim)
+        {
+            DataInicio = dataInicio;
+            Dispositivo = dispositivo;
+            Veiculo = veiculo;
+            Operador = operador;
+            Planejamento = planejamento;
+            MicroPlanejamento = microPlanejamento;
+            OrdemServico = ordemServico;
+            TipoAtividade = tipoAtividade;
+            Atividade = atividade;
+            Operacao = operacao;
+            Fazenda = fazenda;
+            Bloco = bloco;
+            Talhao = talhao;
+            DataFim = dataFim;
+        }
+
+        public System.DateTime DataInicio { get; }
+
+        public int Dispositivo { get; }
+
+        public int Veiculo { get; }
+
+        public int Operador { get; }
+
+        public int Planejamento { get; }
+
+        public int MicroPlanejamento { get; }
+
+        public int OrdemServico { get; }
+
+        public int TipoAtividade { get; }
+
+        public int Atividade { get; }
+
+        public int Operacao { get; }
+
+        public int Fazenda { get; }
+
+        public int Bloco { get; }
+
+        public int Talhao { get; }
+
+        public System.DateTime DataFim { get; }
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using Solribex.Domain.Application.Messaging;
+
+
+namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoOperador.TelemetriasOperador.Eventos
+{
+    /// <summary>
+    /// Event carrying the six-part key of telemetry that was looked up and not found.
+    /// </summary>
+    public class TelemetriaOperadorNaoEncontrada : EventMessage
+    {
+        public TelemetriaOperadorNaoEncontrada(DateTime identidade, DateTime dataInicioSessao, int dispositivo, DateTime dataOcupacao, int tipoEventoOcupacao, int eventoOcupacao)
+        {
+            Identidade = identidade;
+            DataInicioSessao = dataInicioSessao;
+            Dispositivo = dispositivo;
+            DataOcupacao = dataOcupacao;
+            TipoEventoOcupacao = tipoEventoOcupacao;
+            EventoOcupacao = eventoOcupacao;
+        }
+
+        public DateTime Identidade { get; }
+        public DateTime DataInicioSessao { get; }
+        public int Dispositivo { get; }
+        public DateTime DataOcupacao { get; }
+        public int TipoEventoOcupacao { get; }
+        public int EventoOcupacao { get; }
+    }
+}

@@ -1,0 +1,29 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoVeiculo.ManutencoesVeiculo.Eventos
+{
+    /// <summary>
+    /// Reports that no maintenance record matched the five key values, so only the key is carried.
+    /// </summary>
+    public class ManutencaoVeiculoNaoEncontrado : EventMessage
+    {
+        public ManutencaoVeiculoNaoEncontrado(System.DateTime identidade, System.DateTime dataInicioSessao, int dispositivo, int tipoEventoManutencao, int eventoManutencao)
+        {
+            this.Identidade = identidade;
+            this.DataInicioSessao = dataInicioSessao;
+            this.Dispositivo = dispositivo;
+            this.TipoEventoManutencao = tipoEventoManutencao;
+            this.EventoManutencao = eventoManutencao;
+        }
+
+        public System.DateTime Identidade { get; }
+
+        public System.DateTime DataInicioSessao { get; }
+
+        public int Dispositivo { get; }
+
+        public int TipoEventoManutencao { get; }
+
+        public int EventoManutencao { get; }
+    }
+}

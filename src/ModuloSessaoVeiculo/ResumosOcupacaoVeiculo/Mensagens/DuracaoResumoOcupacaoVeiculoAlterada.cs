@@ -1,0 +1,29 @@
+namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoVeiculo.ResumosOcupacaoVeiculo.Mensagens;
+
+using System;
+using Domain.Application.Messaging;
+
+/// <summary>
+/// Published after an occupancy summary's duration is changed. It carries the key and the new
+/// duration.
+/// </summary>
+public class DuracaoResumoOcupacaoVeiculoAlterada : EventMessage
+{
+    public DuracaoResumoOcupacaoVeiculoAlterada(DateTime dataInicioSessao,
+        Int32 dispositivo,
+        Int32 tipoEventoOcupacao,
+        Int32 eventoOcupacao,
+        Single duracao) => (this.DataInicioSessao, this.Dispositivo, this.TipoEventoOcupacao, this.EventoOcupacao,
+        this.Duracao) = (dataInicioSessao, dispositivo,
+        tipoEventoOcupacao, eventoOcupacao, duracao);
+
+    public DateTime DataInicioSessao { get; }
+
+    public Int32 Dispositivo { get; }
+
+    public Int32 TipoEventoOcupacao { get; }
+
+    public Int32 EventoOcupacao { get; }
+
+    public Single Duracao { get; }
+}

@@ -1,0 +1,31 @@
+namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoVeiculo.SensoresTelemetriaVeiculo.Dados
+{
+  /// <summary>
+  /// Carries the eight-part telemetry key in long form, matching
+  /// ObterSomaReferenciasSensorTelemetriaVeiculo. It has no Total member, unlike the other
+  /// SomaReferencias types.
+  /// </summary>
+  public class SomaReferenciasSensorTelemetriaVeiculo
+  {
+    public SomaReferenciasSensorTelemetriaVeiculo(long identidade, long identidadeDataSessaoOcupacaoVeiculo, int identidadeDispositivo, long identidadeDataSensorOcupacaoVeiculo, int identidadeTipoEventoOcupacao, int identidadeEventoOcupacao, int identidadeTipoEventoSensor, int identidadeEventoSensor)
+    {
+      Identidade = identidade;
+      IdentidadeDataSessaoOcupacaoVeiculo = identidadeDataSessaoOcupacaoVeiculo;
+      IdentidadeDispositivo = identidadeDispositivo;
+      IdentidadeDataSensorOcupacaoVeiculo = identidadeDataSensorOcupacaoVeiculo;
+      IdentidadeTipoEventoOcupacao = identidadeTipoEventoOcupacao;
+      IdentidadeEventoOcupacao = identidadeEventoOcupacao;
+      IdentidadeTipoEventoSensor = identidadeTipoEventoSensor;
+      IdentidadeEventoSensor = identidadeEventoSensor;
+    }
+
+    public long Identidade { get; }
+    public long IdentidadeDataSessaoOcupacaoVeiculo { get; }
+    public int IdentidadeDispositivo { get; }
+    public long IdentidadeDataSensorOcupacaoVeiculo { get; }
+    public int IdentidadeTipoEventoOcupacao { get; }
+    public int IdentidadeEventoOcupacao { get; }
+    public int IdentidadeTipoEventoSensor { get; }
+    public int IdentidadeEventoSensor { get; }
+  }
+}

@@ -1,0 +1,14 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoVeiculo.SensoresTelemetriaVeiculo.Mensagens
+{
+  /// <summary>
+  /// Count query with no filter. The nullable long result allows a reply that carries no count.
+  /// </summary>
+  public sealed class ContarNumeroSensoresTelemetriaVeiculo : Query<long?>
+  {
+    public ContarNumeroSensoresTelemetriaVeiculo()
+    {
+    }
+  }
+}
