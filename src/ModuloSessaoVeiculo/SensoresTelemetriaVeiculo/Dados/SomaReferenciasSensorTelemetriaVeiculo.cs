@@ -1,9 +1,10 @@
 namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoVeiculo.SensoresTelemetriaVeiculo.Dados
 {
   /// <summary>
+  /// Reference counts for a telemetry reading, keyed by long versions of the identity fields
+  /// rather than the DateTime keys used elsewhere.
   /// Carries the eight-part telemetry key in long form, matching
-  /// ObterSomaReferenciasSensorTelemetriaVeiculo. It has no Total member, unlike the other
-  /// SomaReferencias types.
+  /// ObterSomaReferenciasSensorTelemetriaVeiculo.
   /// </summary>
   public class SomaReferenciasSensorTelemetriaVeiculo
   {
@@ -27,5 +28,11 @@ namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoVeiculo.Sensor
     public int IdentidadeEventoOcupacao { get; }
     public int IdentidadeTipoEventoSensor { get; }
     public int IdentidadeEventoSensor { get; }
+
+    /// <summary>
+    /// Always zero: a telemetry reading has nothing under it, so anything that blocks removal
+    /// while Total is above zero never blocks here.
+    /// </summary>
+    public long Total => 0;
   }
 }

@@ -1,0 +1,41 @@
+namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.Tests
+{
+    using System;
+    using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloContrato.ContratosOperacionais.Dados;
+    using Solribex.Domain.Application.Messaging;
+    using Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoContrato.SessoesContrato.Dados;
+    using Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoContrato.SessoesContrato.Eventos;
+    using Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoContrato.SessoesContrato.Mensagens;
+    using Xunit;
+
+    /// <summary>
+    /// Trabalho 1: abrir, fechar e descadastrar uma sessão.
+    /// </summary>
+    public class SessoesTests
+    {
+        [Fact]
+        public void AbrirFecharEDescadastrarSessaoContrato()
+        {
+            var inicio = new DateTime(2026, 3, 1, 6, 0, 0);
+            var fim = inicio.AddHours(8);
+            var abrir = new AbrirSessaoContrato(7, 8, 9, 10, 11, 12, 13, 14, 15, 16, 17, 18, 19, 20);
+            var aberta = new SessaoContratoAberta(inicio, abrir.IdentidadeDispositivo, abrir.IdentidadeVeiculo, abrir.IdentidadeOperador, abrir.IdentidadePlanejamento, abrir.IdentidadeMicroPlanejamento, abrir.IdentidadeOrdemServico, abrir.IdentidadeTipoAtividade, abrir.IdentidadeAtividade, abrir.IdentidadeOperacao);
+            var fechar = new FecharSessaoContrato(aberta.DataInicio, aberta.Dispositivo);
+            var fechada = new SessaoContratoFechada(fechar.DataInicio, fechar.Dispositivo, 8, 13, 15, 16, 17, 18, 19, 20, fim);
+            var descadastrar = new DescadastrarSessaoContrato(inicio, 7);
+            var descadastrada = new SessaoContratoDescadastrada(descadastrar.DataInicio, descadastrar.Dispositivo, 8, 13, 15, 16, 17, 18, 19, 20, fim);
+
+            Assert.All(new object[] { abrir, fechar, descadastrar }, m => Assert.IsAssignableFrom<Command>(m));
+            Assert.All(
+                new object[] { aberta, fechada, descadastrada, new SessaoContratoJaEstaFechada(inicio, 7, 8, 13, 15, 16, 17, 18, 19, 20, fim), new SessaoContratoNaoEncontrada(inicio, 7), new IdentidadeSessaoContratoJaExiste(inicio, 7), new NaoPermitidoDescadastrarSessaoContratoComSubordinados(inicio, 7, 8, 13, 15, 16, 17, 18, 19, 20, null) },
+                e => Assert.IsAssignableFrom<EventMessage>(e));
+            Assert.Equal((7, 8, 13, 17, 20), (aberta.Dispositivo, aberta.Veiculo, aberta.Operador, aberta.OrdemServico, aberta.Operacao));
+            Assert.Equal((inicio, 7, fim), (fechada.DataInicio, fechada.Dispositivo, fechada.DataFim));
+            Assert.Equal((inicio, 7, (DateTime?)fim), (descadastrada.DataInicio, descadastrada.Dispositivo, descadastrada.DataFim));
+
+            var contrato = new ContratoOperacionalSessaoContrato(new OperacaoContratoOperacional(20), new OrdemServicoContratoOperacional(17), null);
+            Assert.True(new SessaoContrato(inicio, null, null, null, null, null, null, null, contrato).EstaAberta);
+            Assert.False(new SessaoContrato(inicio, null, null, null, null, null, null, null, contrato, fechada.DataFim, null, null, null, null, null, null, null, null, null, null, null, null, null, null).EstaAberta);
+        }
+    }
+}
