@@ -8,7 +8,7 @@ namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoVeiculo.Sensor
   /// </summary>
   public class CadastrarSensorTelemetriaVeiculo : Command
   {
-    public CadastrarSensorTelemetriaVeiculo(DateTime identidade, DateTime identidadeDataSessaoOcupacaoVeiculo, int identidadeDispositivo, DateTime identidadeDataOcupacaoVeiculo, int identidadeTipoEventoOcupacao, int identidadeEventoOcupacao, int identidadeTipoEventoSensor, int identidadeEventoSensor, double valor, float larguraAplicacao)
+    public CadastrarSensorTelemetriaVeiculo(DateTime identidade, DateTime identidadeDataSessaoOcupacaoVeiculo, int identidadeDispositivo, DateTime identidadeDataOcupacaoVeiculo, int identidadeTipoEventoOcupacao, int identidadeEventoOcupacao, int identidadeTipoEventoSensor, int identidadeEventoSensor, double latitude, double longitude, double valor, float larguraAplicacao)
     {
       Identidade = identidade;
       IdentidadeDataSessaoOcupacaoVeiculo = identidadeDataSessaoOcupacaoVeiculo;
@@ -18,6 +18,8 @@ namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoVeiculo.Sensor
       IdentidadeEventoOcupacao = identidadeEventoOcupacao;
       IdentidadeTipoEventoSensor = identidadeTipoEventoSensor;
       IdentidadeEventoSensor = identidadeEventoSensor;
+      Latitude = latitude;
+      Longitude = longitude;
       Valor = valor;
       LarguraAplicacao = larguraAplicacao;
     }
@@ -30,10 +32,6 @@ namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoVeiculo.Sensor
     public int IdentidadeEventoOcupacao { get; }
     public int IdentidadeTipoEventoSensor { get; }
     public int IdentidadeEventoSensor { get; }
-    /// <summary>
-    /// Latitude and Longitude have no constructor parameter, so they always hold the default 0
-    /// here.
-    /// </summary>
     public double Latitude { get; }
     public double Longitude { get; }
     public double Valor { get; }
