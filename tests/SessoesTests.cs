@@ -1,11 +1,16 @@
 namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.Tests
 {
     using System;
+    using System.Collections.Generic;
     using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloContrato.ContratosOperacionais.Dados;
     using Solribex.Domain.Application.Messaging;
     using Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoContrato.SessoesContrato.Dados;
     using Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoContrato.SessoesContrato.Eventos;
     using Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoContrato.SessoesContrato.Mensagens;
+    using Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoDispositivo.SessoesDispositivo.Dados;
+    using Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoMissao.SessoesMissao.Dados;
+    using Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoOperador.SessoesOperador.Dados;
+    using Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoVeiculo.SessoesVeiculo.Dados;
     using Xunit;
 
     /// <summary>
@@ -36,6 +41,28 @@ namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.Tests
             var contrato = new ContratoOperacionalSessaoContrato(new OperacaoContratoOperacional(20), new OrdemServicoContratoOperacional(17), null);
             Assert.True(new SessaoContrato(inicio, null, null, null, null, null, null, null, contrato).EstaAberta);
             Assert.False(new SessaoContrato(inicio, null, null, null, null, null, null, null, contrato, fechada.DataFim, null, null, null, null, null, null, null, null, null, null, null, null, null, null).EstaAberta);
+        }
+    }
+
+    /// <summary>
+    /// Regra do trabalho 1 nos demais modelos de sessão: aberta enquanto DataFim for nula.
+    /// </summary>
+    public class EstaAbertaTests
+    {
+        public static IEnumerable<object[]> Sessoes() => new[]
+        {
+            new object[] { nameof(SessaoDispositivo), (Func<DateTime?, bool>)(fim => new SessaoDispositivo(DateTime.Today, null, fim, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null).EstaAberta) },
+            new object[] { nameof(SessaoMissao), (Func<DateTime?, bool>)(fim => new SessaoMissao(DateTime.Today, null, null, null, null, null, null, null, null, fim, null, null, null, null, null, null, null, null, null, null, null, null, null, null).EstaAberta) },
+            new object[] { nameof(SessaoOperador), (Func<DateTime?, bool>)(fim => new SessaoOperador(DateTime.Today, null, null, null, null, null, null, fim, null, null, null, null, null, null, null, null, null, null, null, null, null, null).EstaAberta) },
+            new object[] { nameof(SessaoVeiculo), (Func<DateTime?, bool>)(fim => new SessaoVeiculo(DateTime.Today, null, null, null, null, null, fim, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null).EstaAberta) },
+        };
+
+        [Theory]
+        [MemberData(nameof(Sessoes))]
+        public void EstaAbertaEnquantoDataFimForNula(string sessao, Func<DateTime?, bool> estaAberta)
+        {
+            Assert.True(estaAberta(null), sessao);
+            Assert.False(estaAberta(DateTime.Today), sessao);
         }
     }
 }
