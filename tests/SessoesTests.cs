@@ -42,6 +42,14 @@ namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.Tests
             Assert.True(new SessaoContrato(inicio, null, null, null, null, null, null, null, contrato).EstaAberta);
             Assert.False(new SessaoContrato(inicio, null, null, null, null, null, null, null, contrato, fechada.DataFim, null, null, null, null, null, null, null, null, null, null, null, null, null, null).EstaAberta);
         }
+
+        [Fact]
+        public void SessaoOperadorGuardaOsTemposDoOperadorComoTemposDaSessao()
+        {
+            var sessao = new SessaoOperador(DateTime.Today, null, null, null, null, null, null, null, null, null, null, null, null, 1, 2, 3, 4, 5, 6, 7, null, null);
+
+            Assert.Equal((3f, 4f, 3f, 4f), (sessao.TempoProgramadoOperador.Value, sessao.TempoImprodutivoOperador.Value, sessao.TempoProgramado.Value, sessao.TempoImprodutivo.Value));
+        }
     }
 
     /// <summary>

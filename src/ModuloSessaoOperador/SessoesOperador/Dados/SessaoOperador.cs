@@ -84,9 +84,9 @@ namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoOperador.Sesso
 
             TempoImprodutivoOperador = tempoImprodutivoOperador;
 
-            TempoProgramadoOperador = tempoProgramadoOperador;
+            TempoProgramado = tempoProgramadoOperador;
 
-            TempoImprodutivoOperador = tempoImprodutivoOperador;
+            TempoImprodutivo = tempoImprodutivoOperador;
 
             TempoProgramadoAtividade = tempoProgramadoAtividade;
 
