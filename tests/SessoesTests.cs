@@ -2,6 +2,7 @@ namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.Tests
 {
     using System;
     using System.Collections.Generic;
+    using Newtonsoft.Json;
     using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloContrato.ContratosOperacionais.Dados;
     using Solribex.Domain.Application.Messaging;
     using Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoContrato.SessoesContrato.Dados;
@@ -9,6 +10,7 @@ namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.Tests
     using Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoContrato.SessoesContrato.Mensagens;
     using Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoDispositivo.SessoesDispositivo.Dados;
     using Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoMissao.SessoesMissao.Dados;
+    using Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoMissao.SessoesReceitaMissao.Eventos;
     using Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoOperador.SessoesOperador.Dados;
     using Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoVeiculo.SessoesVeiculo.Dados;
     using Xunit;
@@ -49,6 +51,17 @@ namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.Tests
             var sessao = new SessaoOperador(DateTime.Today, null, null, null, null, null, null, null, null, null, null, null, null, 1, 2, 3, 4, 5, 6, 7, null, null);
 
             Assert.Equal((3f, 4f, 3f, 4f), (sessao.TempoProgramadoOperador.Value, sessao.TempoImprodutivoOperador.Value, sessao.TempoProgramado.Value, sessao.TempoImprodutivo.Value));
+        }
+
+        [Fact]
+        public void EventosSessaoReceitaMissaoLevamAChaveAoSerializar()
+        {
+            var inicio = new DateTime(2026, 3, 1, 6, 0, 0);
+            var jaExiste = JsonConvert.DeserializeObject<IdentidadeSessaoReceitaMissaoJaExiste>(JsonConvert.SerializeObject(new IdentidadeSessaoReceitaMissaoJaExiste(inicio, 7, 3)));
+            var comSubordinados = JsonConvert.DeserializeObject<NaoPermitidoDescadastrarSessaoReceitaMissaoComSubordinados>(JsonConvert.SerializeObject(new NaoPermitidoDescadastrarSessaoReceitaMissaoComSubordinados(inicio, 7, 3, 4, 5, 6, 8, 9, 10, 11, 12, 13)));
+
+            Assert.Equal((inicio, 7, 3), (jaExiste.DataInicio, jaExiste.Dispositivo, jaExiste.Receita));
+            Assert.Equal((inicio, 7, 3, 6, 10, 13), (comSubordinados.DataInicio, comSubordinados.Dispositivo, comSubordinados.Receita, comSubordinados.OrdemServico, comSubordinados.Operacao, comSubordinados.Talhao));
         }
     }
 

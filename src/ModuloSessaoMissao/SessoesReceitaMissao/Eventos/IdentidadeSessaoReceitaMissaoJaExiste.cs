@@ -31,11 +31,14 @@ namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoMissao.Sessoes
         /// <summary>
         /// Identificador único da <see cref="ModuloSessaoMissao.SessoesMissao.Dados.SessaoMissao">sessão de missão</see>
         /// </summary>
+        [DataMember(Name = nameof(DataInicio))]
         public DateTime DataInicio { get; }
         /// <summary>
         /// Dispositivo and Receita complete the key with DataInicio.
         /// </summary>
+        [DataMember(Name = nameof(Dispositivo))]
         public int Dispositivo { get; }
+        [DataMember(Name = nameof(Receita))]
         public int Receita { get; }
         #endregion
     }

@@ -39,17 +39,29 @@ namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoMissao.Sessoes
         /// <summary>
         /// Data de início da <see cref="ModuloSessaoMissao.SessoesMissao.Dados.SessaoMissao">sessão de missão</see>
         /// </summary>
+        [DataMember(Name = nameof(DataInicio))]
         public DateTime DataInicio { get; }
+        [DataMember(Name = nameof(Dispositivo))]
         public int Dispositivo { get; }
+        [DataMember(Name = nameof(Receita))]
         public int Receita { get; }
+        [DataMember(Name = nameof(Planejamento))]
         public int Planejamento { get; }
+        [DataMember(Name = nameof(MicroPlanejamento))]
         public int MicroPlanejamento { get; }
+        [DataMember(Name = nameof(OrdemServico))]
         public int OrdemServico { get; }
+        [DataMember(Name = nameof(TipoAtividade))]
         public int TipoAtividade { get; }
+        [DataMember(Name = nameof(Atividade))]
         public int Atividade { get; }
+        [DataMember(Name = nameof(Operacao))]
         public int Operacao { get; }
+        [DataMember(Name = nameof(Fazenda))]
         public int Fazenda { get; }
+        [DataMember(Name = nameof(Bloco))]
         public int Bloco { get; }
+        [DataMember(Name = nameof(Talhao))]
         public int Talhao { get; }
         #endregion
     }
