@@ -1,6 +1,5 @@
 using System;
 
-using Capacidades = Solribex.Capacidade.Aplicacao.Campo.Mensagens;
 using Sessoes = Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoOperador.SessoesOperador.Dados;
 
 namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoOperador.ResumosOcupacaoOperador.Dados

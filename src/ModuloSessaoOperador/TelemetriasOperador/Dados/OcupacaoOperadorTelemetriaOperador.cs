@@ -1,10 +1,6 @@
 using System;
 using Solribex.Domain.Application.Messaging;
-using SessaoOperadorId = System.DateTime;
-using OperadorId = System.Int32;
 using Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoOperador.OcupacoesOperador.Dados;
-using FrenteTrabalhoId = System.Int32;
-using TurnoOperacaoId = System.Int32;
 using Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoOperador.SessoesOperador.Dados;
 
 namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoOperador.TelemetriasOperador.Dados

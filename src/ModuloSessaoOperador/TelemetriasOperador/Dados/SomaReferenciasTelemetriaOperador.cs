@@ -1,5 +1,4 @@
 using Solribex.Domain.Application.Messaging;
-using SessaoOperadorId = System.DateTime;
 using Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoOperador.SessoesOperador.Dados;
 using Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoOperador.OcupacoesOperador.Dados;
 

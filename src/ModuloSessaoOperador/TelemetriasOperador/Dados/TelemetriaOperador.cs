@@ -1,7 +1,5 @@
 using System;
 using Solribex.Domain.Application.Messaging;
-using SessaoOperadorId = System.DateTime;
-using OperadorId = System.Int32;
 using Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoOperador.SessoesOperador.Dados;
 using Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoOperador.OcupacoesOperador.Dados;
 
