@@ -9,11 +9,11 @@ namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoOperador.Sesso
     /// </summary>
     public class SessaoOperadorAberta : EventMessage
     {
-        public SessaoOperadorAberta(DateTime dataInicio, int dispositivo, int veiculo)
+        public SessaoOperadorAberta(DateTime dataInicio, int dispositivo, int operador)
         {
             DataInicio = dataInicio;
             Dispositivo = dispositivo;
-            Operador = veiculo;
+            Operador = operador;
         }
 
         public DateTime DataInicio { get; }

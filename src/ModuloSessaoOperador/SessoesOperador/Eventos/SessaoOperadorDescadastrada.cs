@@ -9,11 +9,11 @@ namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoOperador.Sesso
     /// </summary>
     public class SessaoOperadorDescadastrada : EventMessage
     {
-        public SessaoOperadorDescadastrada(DateTime dataInicio, int dispositivo, int veiculo, DateTime dataFim)
+        public SessaoOperadorDescadastrada(DateTime dataInicio, int dispositivo, int operador, DateTime dataFim)
         {
             DataInicio = dataInicio;
             Dispositivo = dispositivo;
-            Operador = veiculo;
+            Operador = operador;
             DataFim = dataFim;
         }
 
