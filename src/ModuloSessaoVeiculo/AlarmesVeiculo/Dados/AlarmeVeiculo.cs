@@ -1,7 +1,4 @@
 using Solribex.Domain.Application.Messaging;
-using SessaoVeiculoId = System.DateTime;
-using TipoEventoId = System.Int32;
-using EventoId = System.Int32;
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosAlarme.Dados;
 
 namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoVeiculo.AlarmesVeiculo.Dados
