@@ -102,7 +102,7 @@ namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoDispositivo.Te
         public float Direcao { get; }
 
         /// <summary>
-        /// Velociade
+        /// Velocidade
         /// </summary>
         public float Velocidade { get; }
 

@@ -158,11 +158,11 @@ namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoDispositivo.Te
         /// Novo TelemetriaDispositivoDescadastrada
         /// </summary>
         /// <param name="identidade">Identidade</param>
-        /// <param name="dataInicioSessao">DataSessao</param>
-        /// <param name="dispositivo">IdentidadeDispositivo</param>
+        /// <param name="dataInicioSessao">DataInicioSessao</param>
+        /// <param name="dispositivo">Dispositivo</param>
         /// <param name="dataOcupacao">DataOcupacao</param>
-        /// <param name="tipoEventoTelemetria">IdentidadeTipoEventoTelemetria</param>
-        /// <param name="eventoTelemetria">IdentidadeEventoTelemetria</param>
+        /// <param name="tipoEventoTelemetria">TipoEventoTelemetria</param>
+        /// <param name="eventoTelemetria">EventoTelemetria</param>
         /// <param name="latitude">Latitude</param>
         /// <param name="longitude">Longitude</param>
         /// <param name="altitude">Altitude</param>
