@@ -65,7 +65,7 @@ namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoMissao.Alarmes
     }
 
     /// <summary>
-    /// EventoAlarmeAlarme
+    /// EventoAlarmeAlarmeMissao
     /// </summary>
     public class EventoAlarmeAlarmeMissao
     {
@@ -101,7 +101,7 @@ namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoMissao.Alarmes
     }
 
     /// <summary>
-    /// SessaoMissaoAlarme
+    /// SessaoMissaoAlarmeMissao
     /// </summary>
     public class SessaoMissaoAlarmeMissao
     {

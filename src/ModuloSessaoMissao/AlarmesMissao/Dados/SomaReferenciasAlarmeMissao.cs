@@ -1,7 +1,7 @@
 namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoMissao.AlarmesMissao.Dados
 {
     /// <summary>
-    /// SomaReferenciasSessaoMissaoAlarme
+    /// SomaReferenciasAlarmeMissao
     /// </summary>
     public class SomaReferenciasAlarmeMissao
     {
@@ -11,8 +11,8 @@ namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoMissao.Alarmes
         /// <param name="identidade">Identidade</param>
         /// <param name="identidadeDataSessaoMissao">IdentidadeDataSessaoMissao</param>
         /// <param name="identidadeDispositivo">IdentidadeDispositivo</param>
-        /// <param name="identidadeTipoEventoAlarme">IdentidadeTipoEvento</param>
-        /// <param name="identidadeEventoAlarme">IdentidadeEvento</param>
+        /// <param name="identidadeTipoEventoAlarme">IdentidadeTipoEventoAlarme</param>
+        /// <param name="identidadeEventoAlarme">IdentidadeEventoAlarme</param>
         public SomaReferenciasAlarmeMissao(long identidade, long identidadeDataSessaoMissao, int identidadeDispositivo, int identidadeTipoEventoAlarme, int identidadeEventoAlarme)
         {
             // The identity fields are copied as they arrive. The two long values and three int

@@ -5,7 +5,7 @@ namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoMissao.Alarmes
     using Solribex.Domain.Application.Messaging;
 
     /// <summary>
-    /// ObterSomaReferenciasAlarme
+    /// ObterSomaReferenciasAlarmeMissao
     /// </summary>
     public sealed class ObterSomaReferenciasAlarmeMissao : Query<SomaReferenciasAlarmeMissao>
     {

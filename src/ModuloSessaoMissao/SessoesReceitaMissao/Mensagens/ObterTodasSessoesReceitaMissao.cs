@@ -7,7 +7,7 @@ namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoMissao.Sessoes
 {
     /// <summary>
     /// Retorna todas as sessões de missão com receita existentes a partir do número de página 
-    /// e com tamanho definido pelo parâmetro do construtor com ordenação ascente por nome da receita
+    /// e com tamanho definido pelo parâmetro do construtor com ordenação ascendente por nome da receita
     /// </summary>
     [DataContract]
     public sealed class ObterTodasSessoesReceitaMissao : ObterPagina, Query<PaginaResultado<SessaoReceitaMissao>>
