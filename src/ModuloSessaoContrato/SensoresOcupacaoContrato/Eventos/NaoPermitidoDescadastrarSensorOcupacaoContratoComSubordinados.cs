@@ -96,7 +96,7 @@ namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoContrato.Senso
         public double LatitudeInicial { get; }
 
         /// <summary>
-        /// Obtém a longitube inicial do sensor de ocupação do contrato.
+        /// Obtém a longitude inicial do sensor de ocupação do contrato.
         /// </summary>
         public double LongitudeInicial { get; }
     }

@@ -49,7 +49,7 @@ namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoContrato.Senso
         public DateTime Identidade { get; }
 
         /// <summary>
-        /// Obtém a identidadeda data da sessão de contrato.
+        /// Obtém a identidade da data da sessão de contrato.
         /// </summary>
         public DateTime IdentidadeDataSessaoContrato { get; }
 

@@ -1,7 +1,7 @@
 namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoContrato.SessoesContrato.Dados
 {
     /// <summary>
-    /// Representa os dados da frotada sessão de contrato
+    /// Representa os dados da frota da sessão de contrato
     /// </summary>
     public sealed class FrotaSessaoContrato
     {

@@ -1,7 +1,7 @@
 namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoContrato.SessoesContrato.Dados
 {
     /// <summary>
-    /// Representa os dados do implementoda sessão de contrato
+    /// Representa os dados do implemento da sessão de contrato
     /// </summary>
     public sealed class ImplementoSessaoContrato
     {

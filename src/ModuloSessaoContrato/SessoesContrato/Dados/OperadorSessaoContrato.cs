@@ -1,7 +1,7 @@
 namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoContrato.SessoesContrato.Dados
 {
     /// <summary>
-    /// Representa os dados do operadorda sessão de contrato
+    /// Representa os dados do operador da sessão de contrato
     /// </summary>
     public sealed class OperadorSessaoContrato
     {

@@ -4,7 +4,7 @@ using Solribex.Validation;
 namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoContrato.SessoesContrato.Dados
 {
     /// <summary>
-    /// Representa a sessãode contrato
+    /// Representa a sessão de contrato
     /// </summary>
     public class SessaoContrato
     {
@@ -144,7 +144,7 @@ namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoContrato.Sesso
         public DispositivoSessaoContrato Dispositivo { get; }
 
         /// <summary>
-        /// Obtém o veículodda sessão de contrato.
+        /// Obtém o veículo da sessão de contrato.
         /// </summary>
         public VeiculoSessaoContrato Veiuclo { get; }
 
@@ -184,12 +184,12 @@ namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoContrato.Sesso
         public DateTime? DataFim { get; }
 
         /// <summary>
-        /// Obtém a área produtivada sessão de contrato.
+        /// Obtém a área produtiva da sessão de contrato.
         /// </summary>
         public float? AreaProdutiva { get; }
 
         /// <summary>
-        /// Obtém a área percorridada sessão de contrato.
+        /// Obtém a área percorrida da sessão de contrato.
         /// </summary>
         public float? AreaPercorrida { get; }
 
@@ -254,7 +254,7 @@ namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoContrato.Sesso
         public float? DesvioPadraoVelocidade { get; }
 
         /// <summary>
-        /// Determina se a sessão de contrto está aberta.
+        /// Determina se a sessão de contrato está aberta.
         /// </summary>
         public bool EstaAberta => !DataFim.HasValue;
     }

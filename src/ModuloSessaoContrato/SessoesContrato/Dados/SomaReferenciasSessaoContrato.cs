@@ -8,7 +8,7 @@ namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoContrato.Sesso
         /// <summary>
         /// Construtor da classe com parâmetros.
         /// </summary>
-        /// <param name="identidade">Identidadeda soma das referências da sessão de contrato</param>
+        /// <param name="identidade">Identidade da soma das referências da sessão de contrato</param>
         /// <param name="identidadeDispositivo">Identidade do dispositivo da soma das referências da sessão de contrato</param>
         /// <param name="numeroAlarmesContrato">Número de alarmes do contrato da soma das referências da sessão de contrato</param>
         /// <param name="numeroOcupacoesContrato">Número de ocupações do contrato da soma das referências da sessão de contrato</param>
@@ -67,7 +67,7 @@ namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoContrato.Sesso
         public long NumeroSensoresContrato { get; }
 
         /// <summary>
-        /// Obtém o quatitativo da soma das referências da sessão de contrato.
+        /// Obtém o quantitativo da soma das referências da sessão de contrato.
         /// </summary>
         public long Total => this.NumeroAlarmesContrato + this.NumeroOcupacoesContrato + this.NumeroSessoesReceitaContrato + this.NumeroSensoresContrato;
     }

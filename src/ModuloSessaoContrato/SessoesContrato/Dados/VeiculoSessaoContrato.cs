@@ -1,7 +1,7 @@
 namespace Solribex.Operacao.Aplicacao.Campo.Mensagens.ModuloSessaoContrato.SessoesContrato.Dados
 {
     /// <summary>
-    /// Representa os dados do veículoda sessão de contrato
+    /// Representa os dados do veículo da sessão de contrato
     /// </summary>
     public sealed class VeiculoSessaoContrato
     {
